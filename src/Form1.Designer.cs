@@ -60,7 +60,7 @@ namespace CFGCreators
             this.DuelweaponsText = new System.Windows.Forms.Label();
             this.Weapons = new System.Windows.Forms.TextBox();
             this.Duelweapons = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.ForceText = new System.Windows.Forms.Label();
             this.Force = new System.Windows.Forms.TextBox();
             this.PrivateduelChecked = new System.Windows.Forms.CheckBox();
             this.SaberlockChecked = new System.Windows.Forms.CheckBox();
@@ -73,7 +73,7 @@ namespace CFGCreators
             this.forcergentimeText = new System.Windows.Forms.Label();
             this.PureChecked = new System.Windows.Forms.CheckBox();
             this.FraglimitText = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
+            this.BotminplayersText = new System.Windows.Forms.Label();
             this.Botminplayers = new System.Windows.Forms.TextBox();
             this.Fraglimit = new System.Windows.Forms.TextBox();
             this.bothonorableduelacceptanceChecked = new System.Windows.Forms.CheckBox();
@@ -362,15 +362,15 @@ namespace CFGCreators
             this.Duelweapons.Text = "0";
             this.Duelweapons.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // label1
+            // ForceText
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(296, 64);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(70, 13);
-            this.label1.TabIndex = 29;
-            this.label1.Text = "Force Bitrate:";
-            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ForceText.AutoSize = true;
+            this.ForceText.Location = new System.Drawing.Point(296, 64);
+            this.ForceText.Name = "ForceText";
+            this.ForceText.Size = new System.Drawing.Size(70, 13);
+            this.ForceText.TabIndex = 29;
+            this.ForceText.Text = "Force Bitrate:";
+            this.ForceText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Force
             // 
@@ -491,15 +491,15 @@ namespace CFGCreators
             this.FraglimitText.Text = "Fraglimit:";
             this.FraglimitText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // label3
+            // BotminplayersText
             // 
-            this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(258, 153);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(108, 13);
-            this.label3.TabIndex = 38;
-            this.label3.Text = "Bot minimum players: ";
-            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.BotminplayersText.AutoSize = true;
+            this.BotminplayersText.Location = new System.Drawing.Point(258, 153);
+            this.BotminplayersText.Name = "BotminplayersText";
+            this.BotminplayersText.Size = new System.Drawing.Size(108, 13);
+            this.BotminplayersText.TabIndex = 38;
+            this.BotminplayersText.Text = "Bot minimum players: ";
+            this.BotminplayersText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // Botminplayers
             // 
@@ -569,7 +569,7 @@ namespace CFGCreators
             this.Controls.Add(this.bothonorableduelacceptanceChecked);
             this.Controls.Add(this.Fraglimit);
             this.Controls.Add(this.Botminplayers);
-            this.Controls.Add(this.label3);
+            this.Controls.Add(this.BotminplayersText);
             this.Controls.Add(this.FraglimitText);
             this.Controls.Add(this.PureChecked);
             this.Controls.Add(this.forcergentimeText);
@@ -582,7 +582,7 @@ namespace CFGCreators
             this.Controls.Add(this.SaberlockChecked);
             this.Controls.Add(this.PrivateduelChecked);
             this.Controls.Add(this.Force);
-            this.Controls.Add(this.label1);
+            this.Controls.Add(this.ForceText);
             this.Controls.Add(this.Duelweapons);
             this.Controls.Add(this.Weapons);
             this.Controls.Add(this.DuelweaponsText);
@@ -650,7 +650,7 @@ namespace CFGCreators
         private System.Windows.Forms.Label DuelweaponsText;
         private System.Windows.Forms.TextBox Weapons;
         private System.Windows.Forms.TextBox Duelweapons;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label ForceText;
         private System.Windows.Forms.TextBox Force;
         private System.Windows.Forms.CheckBox PrivateduelChecked;
         private System.Windows.Forms.CheckBox SaberlockChecked;
@@ -663,7 +663,7 @@ namespace CFGCreators
         private System.Windows.Forms.Label forcergentimeText;
         private System.Windows.Forms.CheckBox PureChecked;
         private System.Windows.Forms.Label FraglimitText;
-        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label BotminplayersText;
         private System.Windows.Forms.TextBox Botminplayers;
         private System.Windows.Forms.TextBox Fraglimit;
         private System.Windows.Forms.CheckBox bothonorableduelacceptanceChecked;
