@@ -70,7 +70,7 @@ namespace CFGCreators
             this.Maxforcerank = new System.Windows.Forms.TrackBar();
             this.MaxforcerankText = new System.Windows.Forms.Label();
             this.Forceregentime = new System.Windows.Forms.TextBox();
-            this.forcergentimeText = new System.Windows.Forms.Label();
+            this.forceregentimeText = new System.Windows.Forms.Label();
             this.PureChecked = new System.Windows.Forms.CheckBox();
             this.FraglimitText = new System.Windows.Forms.Label();
             this.BotminplayersText = new System.Windows.Forms.Label();
@@ -461,15 +461,15 @@ namespace CFGCreators
             this.Forceregentime.Text = "200";
             this.Forceregentime.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // forcergentimeText
+            // forceregentimeText
             // 
-            this.forcergentimeText.AutoSize = true;
-            this.forcergentimeText.Location = new System.Drawing.Point(245, 105);
-            this.forcergentimeText.Name = "forcergentimeText";
-            this.forcergentimeText.Size = new System.Drawing.Size(121, 13);
-            this.forcergentimeText.TabIndex = 35;
-            this.forcergentimeText.Text = "Force regeneration time:";
-            this.forcergentimeText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.forceregentimeText.AutoSize = true;
+            this.forceregentimeText.Location = new System.Drawing.Point(245, 105);
+            this.forceregentimeText.Name = "forceregentimeText";
+            this.forceregentimeText.Size = new System.Drawing.Size(121, 13);
+            this.forceregentimeText.TabIndex = 35;
+            this.forceregentimeText.Text = "Force regeneration time:";
+            this.forceregentimeText.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // PureChecked
             // 
@@ -572,7 +572,7 @@ namespace CFGCreators
             this.Controls.Add(this.BotminplayersText);
             this.Controls.Add(this.FraglimitText);
             this.Controls.Add(this.PureChecked);
-            this.Controls.Add(this.forcergentimeText);
+            this.Controls.Add(this.forceregentimeText);
             this.Controls.Add(this.Forceregentime);
             this.Controls.Add(this.MaxforcerankText);
             this.Controls.Add(this.Maxforcerank);
@@ -660,7 +660,7 @@ namespace CFGCreators
         private System.Windows.Forms.TrackBar Maxforcerank;
         private System.Windows.Forms.Label MaxforcerankText;
         private System.Windows.Forms.TextBox Forceregentime;
-        private System.Windows.Forms.Label forcergentimeText;
+        private System.Windows.Forms.Label forceregentimeText;
         private System.Windows.Forms.CheckBox PureChecked;
         private System.Windows.Forms.Label FraglimitText;
         private System.Windows.Forms.Label BotminplayersText;
