@@ -77,10 +77,10 @@ namespace CFGCreators
             this.Botminplayers = new System.Windows.Forms.TextBox();
             this.Fraglimit = new System.Windows.Forms.TextBox();
             this.bothonorableduelacceptanceChecked = new System.Windows.Forms.CheckBox();
-            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
+            this.Toolbar = new System.Windows.Forms.ToolStrip();
+            this.StartCvarCalculator = new System.Windows.Forms.ToolStripButton();
             ((System.ComponentModel.ISupportInitialize)(this.Maxforcerank)).BeginInit();
-            this.toolStrip1.SuspendLayout();
+            this.Toolbar.SuspendLayout();
             this.SuspendLayout();
             // 
             // ServernameText
@@ -531,32 +531,32 @@ namespace CFGCreators
             this.bothonorableduelacceptanceChecked.Text = "Bot honorable duel acceptance";
             this.bothonorableduelacceptanceChecked.UseVisualStyleBackColor = true;
             // 
-            // toolStrip1
+            // Toolbar
             // 
-            this.toolStrip1.BackColor = System.Drawing.Color.Peru;
-            this.toolStrip1.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
-            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripButton1});
-            this.toolStrip1.Location = new System.Drawing.Point(0, 0);
-            this.toolStrip1.Name = "toolStrip1";
-            this.toolStrip1.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
-            this.toolStrip1.Size = new System.Drawing.Size(754, 25);
-            this.toolStrip1.TabIndex = 39;
-            this.toolStrip1.Text = "toolStrip1";
+            this.Toolbar.BackColor = System.Drawing.Color.Peru;
+            this.Toolbar.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
+            this.Toolbar.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.StartCvarCalculator});
+            this.Toolbar.Location = new System.Drawing.Point(0, 0);
+            this.Toolbar.Name = "Toolbar";
+            this.Toolbar.RenderMode = System.Windows.Forms.ToolStripRenderMode.System;
+            this.Toolbar.Size = new System.Drawing.Size(754, 25);
+            this.Toolbar.TabIndex = 39;
+            this.Toolbar.Text = "Toolbar";
             // 
-            // toolStripButton1
+            // StartCvarCalculator
             // 
-            this.toolStripButton1.BackColor = System.Drawing.Color.Peru;
-            this.toolStripButton1.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
-            this.toolStripButton1.Font = new System.Drawing.Font("Times New Roman", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.toolStripButton1.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.toolStripButton1.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.toolStripButton1.Size = new System.Drawing.Size(241, 22);
-            this.toolStripButton1.Text = "Start cvar calculator ( Force and weapons )";
-            this.toolStripButton1.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.StartCvarCalculator.BackColor = System.Drawing.Color.Peru;
+            this.StartCvarCalculator.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Text;
+            this.StartCvarCalculator.Font = new System.Drawing.Font("Times New Roman", 9.75F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline))), System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.StartCvarCalculator.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.StartCvarCalculator.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.StartCvarCalculator.Name = "StartCvarCalculator";
+            this.StartCvarCalculator.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.StartCvarCalculator.Size = new System.Drawing.Size(241, 22);
+            this.StartCvarCalculator.Text = "Start cvar calculator ( Force and weapons )";
+            this.StartCvarCalculator.TextDirection = System.Windows.Forms.ToolStripTextDirection.Horizontal;
+            this.StartCvarCalculator.Click += new System.EventHandler(this.StartCvarCalculator_Click);
             // 
             // Form1
             // 
@@ -565,7 +565,7 @@ namespace CFGCreators
             this.BackColor = System.Drawing.Color.Cornsilk;
             this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.ClientSize = new System.Drawing.Size(754, 288);
-            this.Controls.Add(this.toolStrip1);
+            this.Controls.Add(this.Toolbar);
             this.Controls.Add(this.bothonorableduelacceptanceChecked);
             this.Controls.Add(this.Fraglimit);
             this.Controls.Add(this.Botminplayers);
@@ -616,8 +616,8 @@ namespace CFGCreators
             this.Text = "CFG Creators: Base JK2";
             this.Load += new System.EventHandler(this.Form1_Load);
             ((System.ComponentModel.ISupportInitialize)(this.Maxforcerank)).EndInit();
-            this.toolStrip1.ResumeLayout(false);
-            this.toolStrip1.PerformLayout();
+            this.Toolbar.ResumeLayout(false);
+            this.Toolbar.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -667,7 +667,7 @@ namespace CFGCreators
         private System.Windows.Forms.TextBox Botminplayers;
         private System.Windows.Forms.TextBox Fraglimit;
         private System.Windows.Forms.CheckBox bothonorableduelacceptanceChecked;
-        private System.Windows.Forms.ToolStrip toolStrip1;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
+        private System.Windows.Forms.ToolStrip Toolbar;
+        private System.Windows.Forms.ToolStripButton StartCvarCalculator;
     }
 }

@@ -183,7 +183,7 @@ namespace CFGCreators
             }
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void StartCvarCalculator_Click(object sender, EventArgs e)
         {
             this.Cvars.Show();
         }

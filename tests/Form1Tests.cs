@@ -167,7 +167,7 @@ namespace CFGCreators.Tests
         [Fact]
         public void ToolbarShowsTheSameCalculatorAfterItsCloseBox()
         {
-            ToolStripButton button = (ToolStripButton)this.Find<ToolStrip>(this.form, "toolStrip1").Items["toolStripButton1"];
+            ToolStripButton button = (ToolStripButton)this.Find<ToolStrip>(this.form, "Toolbar").Items["StartCvarCalculator"];
             Assert.DoesNotContain(Application.OpenForms.OfType<FormCvar>(), f => f.Visible);
 
             button.PerformClick();
